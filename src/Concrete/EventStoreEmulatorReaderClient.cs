@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Server.Helmets.Inventory.SDK.Abstract;
 using Server.Helmets.Inventory.SDK.Models.Requests;
-using Server.Helmets.Inventory.SDK.Models.SensorEvents.V1;
+using static Server.Helmets.Inventory.SDK.Models.SensorEvents.V1;
 using Server.Lib.ApiInteraction.Abstract;
 using HttpClientHandler = Server.Lib.ApiInteraction.Concrete.HttpClientHandler;
 using RestApiClient = Server.Lib.ApiInteraction.Concrete.RestApiClient;

@@ -1,4 +1,5 @@
 using System;
+using Server.Helmets.Inventory.SDK.Interface;
 using Server.Helmets.Inventory.SDK.Models.GeoJSON;
 
 namespace Server.Helmets.Inventory.SDK.Models.Responses

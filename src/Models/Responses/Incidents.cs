@@ -1,4 +1,5 @@
 using System;
+using Server.Helmets.Inventory.SDK.Enums;
 
 namespace Server.Helmets.Inventory.SDK.Models.Responses
 {
