@@ -20,11 +20,11 @@ namespace Server.Helmets.Inventory.SDK.Concrete
 
             foreach (var s in serial)
             {
-                if (s == '_')
+                if (s == '-')
                 {
                     result.Append('+');
                 }
-                else if (s == '-')
+                else if (s == '_')
                 {
                     result.Append('/');
                 }
@@ -55,10 +55,10 @@ namespace Server.Helmets.Inventory.SDK.Concrete
                     case '=':
                         continue;
                     case '+':
-                        result.Append('_');
+                        result.Append('-');
                         break;
                     case '/':
-                        result.Append('-');
+                        result.Append('_');
                         break;
                     default:
                         result.Append(s);

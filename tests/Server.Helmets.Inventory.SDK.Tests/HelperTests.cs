@@ -10,14 +10,15 @@ public class HelperTests
     [Fact]
     public void SerialCoder_EncodesToUrlSafeTextAndBack()
     {
-        // The four bytes of 12513275 are "++++AA==" in base64.
-        Assert.Equal("____AA", SerialCoder.Encode(12513275));
-        Assert.Equal(12513275, SerialCoder.Decode("____AA"));
+        // The four bytes of 12513275 are "++++AA==" in base64; URL-safe base64 writes '+' as '-'.
+        Assert.Equal("----AA", SerialCoder.Encode(12513275));
+        Assert.Equal(12513275, SerialCoder.Decode("----AA"));
     }
 
     [Theory]
-    [InlineData("-----w")]
-    [InlineData("-----w==")]
+    // "/////w==" in base64; URL-safe base64 writes '/' as '_'.
+    [InlineData("_____w")]
+    [InlineData("_____w==")]
     public void SerialCoder_DecodesUnpaddedAndPaddedSerials(string serial)
     {
         Assert.Equal(uint.MaxValue, SerialCoder.Decode(serial));
