@@ -20,8 +20,7 @@ namespace Server.Helmets.Inventory.SDK.Concrete
 
         public BleBeaconsClient(string host, IRequestContainer requestContainer)
         {
-            var httpApiClient = new HttpClientHandler(host);
-            _httpApiClient = new RestApiClient(httpApiClient, requestContainer);
+            _httpApiClient = new RestApiClient(new HttpClientHandler(host), requestContainer);
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace Server.Helmets.Inventory.SDK.Concrete
         
         public IncidentsClient(string host, IRequestContainer requestContainer)
         {
-            var httpApiClient = new HttpClientHandler(host);
-            _httpApiClient = new RestApiClient(httpApiClient, requestContainer);
+            _httpApiClient = new RestApiClient(new HttpClientHandler(host), requestContainer);
         }
         
         /// <summary>
