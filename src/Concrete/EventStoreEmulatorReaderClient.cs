@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using Server.Helmets.Inventory.SDK.Abstract;
 using Server.Helmets.Inventory.SDK.Models.Requests;
@@ -28,7 +27,7 @@ namespace Server.Helmets.Inventory.SDK.Concrete
         /// </summary>
         public Task<EventDataRange> GetRangeAsync(SensorEventsRequest request)
         {
-            return _httpApiClient.RequestAsync<EventDataRange, String>("/EventStoreEmulatorReader", request);
+            return _httpApiClient.RequestAsync<EventDataRange, string>("/EventStoreEmulatorReader", request);
         }
     }
 }
