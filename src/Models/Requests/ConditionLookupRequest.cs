@@ -6,7 +6,7 @@ namespace Server.Helmets.Inventory.SDK.Models.Requests;
 /// <summary>
 /// Conditions is a HashSet, so duplicate names collapse; TypesRange may be null.
 /// </summary>
-public record ConditionLookupRequest : ISecificConditionLookupRequest
+public record ConditionLookupRequest : ISpecificConditionLookupRequest
 {
     /// <inheritdoc />
     public long[] Serials { get; set; }

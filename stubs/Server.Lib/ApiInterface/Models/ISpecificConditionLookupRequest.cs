@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Server.Lib.ApiInterface.Models
 {
-    public interface ISecificConditionLookupRequest
+    public interface ISpecificConditionLookupRequest
     {
         /// <summary>Serials of the helmets.</summary>
         long[] Serials { get; set; }
